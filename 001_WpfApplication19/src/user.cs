@@ -44,7 +44,7 @@ namespace WpfApplication19
                 }
             }
         }
-        private int _id = ((int)((new int())));
+        private int _id;
         partial void OnidChanging(int value);
         partial void OnidChanged();
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
